@@ -9,6 +9,7 @@ namespace Com.DortaLio.Bus.UnitTests
     [TestClass]
     public class UnitTestBusiquery
     {
+        [TestMethod]
         public void TestQueryEnterpriseDataWithoutConditions()
         {
             var controller = new BusinessDataController();
@@ -20,10 +21,11 @@ namespace Com.DortaLio.Bus.UnitTests
             // Passes only when the data source returns at least one row.
             Assert.IsTrue(model.Count > 0);
         }
+        [TestMethod]
         public void TestQueryEnterpriseDataWithConditions()
         {
             var controller = new BusinessDataController();
-            var data = controller.EnterpriseData("Central", "");
+            var data = controller.EnterpriseData("Central", "1");
             var model = data.Data as List<EnterpriseData>;
             Assert.IsNotNull(model);
             Assert.IsTrue(model.Count > 0);

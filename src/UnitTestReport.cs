@@ -7,6 +7,7 @@ namespace Com.DortaLio.Bus.UnitTests
     [TestClass]
     public class UnitTestReport
     {
+        [TestMethod]
         public void TestQuery()
         {
             var report = new ReportEnterpriseData();

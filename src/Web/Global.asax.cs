@@ -1,0 +1,11 @@
+using System.Web;
+using System.Web.Mvc;
+using System.Web.Routing;
+
+namespace Com.DortaLio.Bus.Hosts {
+    public class MvcApplication : HttpApplication {
+        protected void Application_Start() {
+            RouteTable.Routes.MapRoute("Default", "{controller}/{action}");
+        }
+    }
+}
