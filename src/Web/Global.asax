@@ -1,0 +1,1 @@
+<%@ Application Inherits="Com.DortaLio.Bus.Hosts.MvcApplication" %>
