@@ -29,6 +29,7 @@ namespace Com.DortaLio.Bus.UnitTests
             var model = data.Data as List<EnterpriseData>;
             Assert.IsNotNull(model);
             Assert.IsTrue(model.Count > 0);
+            Assert.IsTrue(model.TrueForAll(e => e.OrgId == "1" && e.Type == "Central"));
         }
     }
 }
